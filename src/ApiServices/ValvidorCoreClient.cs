@@ -1,0 +1,453 @@
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using Valvidor.Eventos.Integracion.Orquestacion.Enum;
+
+namespace Valvidor.Eventos.Integracion.ApiServices
+{
+    using System = global::System;
+
+    [System.CodeDom.Compiler.GeneratedCode("NSwag", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public interface IValvidorCoreClient
+    {
+        /// <summary>Valida la información de un contrato de venta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaValidarInformacionContratoVentaAsync(System.Guid id, bool valida, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Valida la firma de un contrato de venta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaValidarFirmaContratoVentaAsync(string idContrato, bool firmado, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Función que se llama desde bpm para que el empleado realice el cierre de funcionalidad de desvinculación de su cuenta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaQuieroSerVendedorAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene el contenido del contrato de venta, primero consulta BPM y si encuentra tarea aprobar contrato, quiere decir que está en proceso y trae ese contrato</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerInformacionContratoVentaResponseCustomResponse> ApiCuentaInformacionContratoDeVentaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite iniciar el proceso para convertir a un cliente en vendedor</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ConsultaProductoVentaResponseCustomResponse> ApiCuentaEstadoDeCuentaVendedorAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite obtener el estado de cuenta del cliente.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<EstadoDeCuentaConCierresResponseCustomResponse> ApiCuentaEstadoDeCuentaConCierresAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Envia un contrato llenando los campos correspondientes, permite vista previa del documento, y abrir un proceso bpm</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaEnviarContratoVentaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Consulta contratos de venta que estén activos.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaConsultarContratoVentaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza la información de un contrato de venta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaActualizarInformacionContratoVentaAsync(System.Guid id, ActualizarInformacionContratoVentaRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite verificar el estado de un recaudo.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerRecaudoPorEstadoFinancieroResponseListCustomResponse> ApiCuentaObtenerRecaudosPorEstadoFinancieroAsync(System.Guid recaudadorId, string estadoFinanciero, string comercioId, int? limit = null, int? offset = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite verificar el estado de un recaudo.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerRecaudoResponseCustomResponse> ApiCuentaObtenerRecaudoAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Crea un nuevo recaudo para un pago con tarjeta de crédito y agrega una clave al recaudo.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<NuevoRecaudoTarjetaResponseCustomResponse> ApiCuentaNuevoRecaudoTarjetaAsync(System.Guid id, NuevoRecaudoTarjetaRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Crea un nuevo recaudo y agrega una clave al recaudo.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<NuevoRecaudoResponseCustomResponse> ApiCuentaNuevoRecaudoAsync(System.Guid id, NuevoRecaudoRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene url para pagar yappy.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaObtenerUrlPagoYappyAsync(System.Guid recaudoId, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Cancela un recaudo.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaCancelarRecaudoAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Solicita un nuevo token, y lo envía al medio indicado.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<SolicitarTokenResponseCustomResponse> ApiCuentaSolicitarTokenAsync(string numeroCelular, string medio, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Valida si una persona existe por identificacion.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ExistePersonaPorIdentificacionResponseCustomResponse> ApiCuentaExisteIdentificacionAsync(string identificacion, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene una persona por Id.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerPersonaResponseCustomResponse> ApiCuentaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene el estado de cuenta del cliente, validando si el cliente es referido.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerEstadoCuentaClienteResponseListCustomResponse> ApiCuentaObtenerEstadoDeCuentaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene una persona por Id.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ConsultarPersonaEnCarteraResponseCustomResponse> ApiCuentaConsultarPersonaEnCarteraAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene los datos de una cuenta referida.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ConsultaCuentaResponseCustomResponse> ApiCuentaConsultaCuentaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Busca a una persona por el número de celular.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BuscarPersonaPorNumeroCelularResponseCustomResponse> ApiCuentaBuscarNumeroCelularAsync(string numeroCelular, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza los datos de la tabla referidos</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<Int32CustomResponse> ApiCuentaActualizarReferidosDesdeProspectoAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza el esquema de personas.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<Int32CustomResponse> ApiCuentaActualizarEsquemaPersonasAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza la dirección de un cliente.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaActualizarDireccionAsync(System.Guid id, ActualizarDireccionRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualizar la categoría y el monto máximo de compra de una persona.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaActualizarCategoriaAsync(System.Guid id, ActualizarCategoriaPersonaRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Valida un intento de reproducción de video.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaValidarCreditoVideoSelfieAsync(System.Guid id, int intento, ValidarCreditoVideoSelfieRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Valida el token enviado al celular.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaValidarCreditoValidarCreditoTokenAsync(System.Guid id, ValidarCreditoTokenRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Retorna un mensaje que dice si pasa o no el intento de validación</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaValidarCreditoPreguntaDeSeguridadAsync(System.Guid id, int intento, ValidarCreditoPreguntaDeSeguridadRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Solicita un token enviado al celular.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaSolicitarTokenValidarCreditoAsync(System.Guid id, string medio, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Solicita el reenvío de un token.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaSolicitarReenvioTokenValidarCreditoAsync(System.Guid id, string tokenId, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Simula las opciones de crédito para una cuenta cliente.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<SimularCreditoResponseListCustomResponse> ApiCuentaSimularCreditoAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene el plan de amortización de un crédito.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerPlanDeAmortizacionResponseListCustomResponse> ApiCuentaObtenerPlanDeAmortizacionAsync(System.Guid id, string creditoId, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene el estado de los créditos activos de un cliente.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerEstadoCreditosActivosResponseListCustomResponse> ApiCuentaObtenerEstadoCreditosActivosAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene el estado de un credito en curso.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerEstadoCreditoResponseCustomResponse> ApiCuentaObtenerEstadoCreditoEnCursoAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene las anulaciones de los créditos del vendedor.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerSolicitudesAnulacionCreditoResponseListCustomResponse> ApiCuentaObtenerAnulacionesCreditoPendientesAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Niega una anulación de crédito de vendedor.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaNegarAnulacionCreditoVendedorAsync(NegarAnulacionCreditoVendedorRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Anular un crédito de venta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaAnularCreditoVendedorAsync(AnularCreditoVendedorRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza el estado de crédito.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaActualizarEstadoCreditoAsync(ActualizarEstadoCreditoRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Acepta o Niega un crédito simulado.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<AceptarCreditoResponseCustomResponse> ApiCuentaAceptarCreditoAsync(System.Guid id, bool acepta, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Acepta Términos y Condiciones y datos de rentas financieras.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<AceptarCondicionesResponseCustomResponse> ApiCuentaAceptarCondicionesAsync(System.Guid id, bool acepta, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualizar los saldos de los creditos, cuentas, TDC y todas las cuentas de los clientes.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaProcesarCierresDiaAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Consulta el cierre del día.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ConsultarCierreResponseCustomResponse> ApiCuentaConsultarCierreAsync(System.Guid idCierre, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Acepta o Niega un crédito simulado.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaWebHookPayCaddyAsync(WebHookPayCaddyRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Transfiere fondos en una billetera.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaTransferirFondosBilleteraAsync(System.Guid id, TransferirFondosBilleteraRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Transferencia de fondos en una billetera</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaObtenerTransaccionDebitarFondosBilleteraAsync(System.Guid id, string idTransaccion, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Transferencia de fondos en una billetera</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaObtenerTransaccionAgregarFondosBilleteraAsync(System.Guid id, string idTransaccion, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene la tarjeta</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerTarjetaResponseCustomResponse> ApiCuentaObtenerTarjetaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+        
+        /// <summary>Obtiene los movimientos de la billetera.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerTransacionesTarjetaResponseCustomResponse> ApiCuentaObtenerDetalleTransaccionesTarjetaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene los movimientos de la billetera.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaObtenerDetalleBilleteraAsync(System.Guid id, int? offset = null, int? limit = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Envia un mensaje iteractivo con la ubicación del comercio</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaEnviarMensajeIteractivoDireccionAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Desbloquear la tarjeta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaDesbloquearTarjetaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Desbloquear el pin.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaDesbloquearPinAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Busca las transacciones de una billetera.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ConsultarTransaccionesBilleteraResponseListCustomResponse> ApiCuentaConsultarTransaccionesBilleteraAsync(System.Guid id, ConsultarTransaccionesBilleteraRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Cambiar el pin de la tarjeta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaCambiarPinTarjetaAsync(System.Guid id, CambiarPinTarjetaRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Bloquear la tarjeta.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaBloquearTarjetaAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza la dirección de entrega.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiCuentaActualizarDireccionEntregaAsync(System.Guid id, ActualizarDireccionEntregaRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite activar una tarjeta informando un nuevo pin, además el pin no reintentos asignados.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaActivarTarjetaNuevoPinAsync(System.Guid id, ActivarTarjetaNuevoPinRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite activar una tarjeta informando un pin, además el pin tendrá reintentos asignados.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaActivarTarjetaAsync(System.Guid id, ActivarTarjetaRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene las solicitudes de un empleado.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerSolicitudesEmpleadoResponseListCustomResponse> ApiCuentaObtenerSolicitudesEmpleadoAsync(System.Guid empleadoId, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite aceptar o no la solicitud de un empleado.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiCuentaAceptarSolicitudEmpleadoAsync(System.Guid empleadoId, System.Guid comercioId, bool acepta, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Solicita una consulta de riesgo para validar y completar datos de un prospecto.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiEnrolamientoSolicitarConsultaDeRiesgoAsync(SolicitarConsultaDeRiesgoRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Login del cliente desde el bot.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiEnrolamientoResultadoAnalisisImagenAsync(ResultadoAnalisisImagenModel body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Reinicia un prospecto que ya existe.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiEnrolamientoReiniciarAsync(string numeroCelular, ReiniciarProspectoRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene las preguntas de seguridad.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerPreguntasDeSeguridadResponseICollectionCustomResponse> ApiEnrolamientoPreguntasDeSeguridadAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Obtiene el estado de los documentos cargados por el prospecto.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerEstadoDocumentosResponseCustomResponse> ApiEnrolamientoEstadoDocumentosAsync(System.Guid id, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Envia un mensaje de registro a un prospecto.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiEnrolamientoEnviarMensajeRegistroAsync(System.Guid id, string numeroCelular, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Envia una respuesta de consulta de riesgo para validar y completar datos de un prospecto.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiEnrolamientoConsultarEstadoRiesgoAsync(System.Guid id, string sesionId, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Busca si el propecto existe por el numero de celular.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BuscarProspectoResponseCustomResponse> ApiEnrolamientoBuscarAsync(string numeroCelular, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Autoriza el procesamiento de datos.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiEnrolamientoAutorizaDatosAsync(System.Guid id, bool autorizo, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Autoriza el procesamiento de datos en centrales de riesgo.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiEnrolamientoAutorizaCentralesAsync(System.Guid id, bool autorizo, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza una de las respuestas de las preguntas de seguridad.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ActualizarPreguntaDeSeguridadResponseCustomResponse> ApiEnrolamientoActualizarPreguntaDeSeguridadAsync(System.Guid id, ActualizarPreguntaDeSeguridadRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza la dirección.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiEnrolamientoActualizarDireccionAsync(System.Guid id, ActualizarDireccionProspectoRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza el correo electrónico.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiEnrolamientoActualizarCorreoElectronicoAsync(System.Guid id, ActualizarCorreoElectronicoRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Actualiza contagio proceso de enrolamiento.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiEnrolamientoActualizarConsultaRiesgoAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Permite validar si el celular de un representante de comercio ya se encuentra registrado para un comercio, si el celular se encuentra registrado, no podrá avanzar con el registro, de lo contrario podrá avanzar</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ValidarCelularRepresentanteComercioResponseCustomResponse> ApiEnrolamientoValidarCelularRepresentanteComercioAsync(ValidarCelularRepresentanteComercioRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>OK</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<StringCustomResponse> ApiERPCierrediariomambuAsync(CierreDiarioMambuRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>PagosBG</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiPagosbgAsync(string orderId = null, string status = null, string hash = null, string domain = null, string confirmationNumber = null, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>OK</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiRecaudoRechazarRecaudoAsync(System.Guid dispositivoId, RechazarRecaudoRequest body, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>OK</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerRecaudoPorClaveResponseCustomResponse> ApiRecaudoObtenerRecaudoPorClaveAsync(System.Guid dispositivoId, System.Guid recaudadorId, string clave, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>OK</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiRecaudoAceptarPagoAsync(AceptarPagoRequest body = default, System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Método para validar la configuración del ambiente donde se está ejecutando el api.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiSistemaValidarConfiguracionAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Método para reiniciar los consumidores.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiSistemaReiniciarConsumidoresAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Método para reiniciar los consumidores.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<BooleanCustomResponse> ApiSistemaRecargarParametrosAsync(System.Threading.CancellationToken cancellationToken = default);
+
+        /// <summary>Método para obtener los parámetros del sistema.</summary>
+        /// <returns>OK</returns>
+        /// <exception cref="ApiException">A server side error occurred.</exception>
+        System.Threading.Tasks.Task<ObtenerParametrosSistemaResponseCustomResponse> ApiSistemaParametrosAsync(System.Threading.CancellationToken cancellationToken = default);
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public enum TipoCierreEnum
+    {
+
+        _0 = 0,
+
+        _1 = 1,
+
+        _2 = 2,
+
+        _3 = 3,
+
+        _4 = 4,
+
+    }
+}
