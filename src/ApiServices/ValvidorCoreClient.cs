@@ -450,4 +450,20 @@ namespace Valvidor.Eventos.Integracion.ApiServices
         _4 = 4,
 
     }
+
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "14.0.7.0 (NJsonSchema v11.0.0.0 (Newtonsoft.Json v13.0.0.0))")]
+    public enum EstadoProductoVentaEnum
+    {
+
+        _0 = 0,
+
+        _1 = 1,
+
+        _2 = 2,
+
+        _3 = 3,
+
+        _4 = 4,
+
+    }
 }
