@@ -443,7 +443,7 @@ namespace Valvidor.Eventos.Integracion.ApiServices
 
         public ValvidorCoreClient(string baseUrl, System.Net.Http.HttpClient httpClient)
         {
-            _baseUrl = baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/";
+            _baseUrl = baseUrl == "" || baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/";
             _httpClient = httpClient;
         }
 

@@ -148,6 +148,10 @@ public class ValvidorCoreClientTests
         var parametros = (await _cliente.ApiSistemaParametrosAsync()).Data;
         Enviado("GET", "api/Sistema/Parametros");
         Assert.Equal((25d, 30d), (parametros.MinimoValorCredito, parametros.ReenvioTokenTiempoEsperaSegundos));
+
+        var conBaseAddress = new ValvidorCoreClient("", new HttpClient(_servidor) { BaseAddress = new Uri("http://core.test/base/") });
+        await conBaseAddress.ApiSistemaParametrosAsync();
+        Enviado("GET", "api/Sistema/Parametros");
     }
 
     [Fact]
